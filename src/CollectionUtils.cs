@@ -22,7 +22,7 @@ namespace PayExplorerConnect {
       return CollectionMarshal.Read<Int32>(
         pointer, PayExplorerConnectSwig.Collection_Int32_Delete,
         PayExplorerConnectSwig.Collection_Int32_Count,
-        PayExplorerConnectSwig.Collection_Int32_Take);
+        PayExplorerConnectSwig.Collection_Int32_Take, null);
     }
   }
 
@@ -38,7 +38,7 @@ namespace PayExplorerConnect {
       return CollectionMarshal.Read<Int64>(
         pointer, PayExplorerConnectSwig.Collection_Int64_Delete,
         PayExplorerConnectSwig.Collection_Int64_Count,
-        PayExplorerConnectSwig.Collection_Int64_Take);
+        PayExplorerConnectSwig.Collection_Int64_Take, null);
     }
   }
 
@@ -79,7 +79,7 @@ namespace PayExplorerConnect {
       return CollectionMarshal.Read<String>(
         pointer, PayExplorerConnectSwig.Collection_String_Delete,
         PayExplorerConnectSwig.Collection_String_Count,
-        PayExplorerConnectSwig.Collection_String_Take);
+        PayExplorerConnectSwig.Collection_String_Take, null);
     }
   }
 
@@ -95,7 +95,7 @@ namespace PayExplorerConnect {
       return CollectionMarshal.Read<ConnectionMethod>(
         pointer, PayExplorerConnectSwig.Collection_ConnectionMethod_Delete,
         PayExplorerConnectSwig.Collection_ConnectionMethod_Count,
-        PayExplorerConnectSwig.Collection_ConnectionMethod_Take);
+        PayExplorerConnectSwig.Collection_ConnectionMethod_Take, null);
     }
   }
 
@@ -111,7 +111,7 @@ namespace PayExplorerConnect {
       return CollectionMarshal.Read<ReceiptOutputTarget>(
         pointer, PayExplorerConnectSwig.Collection_ReceiptOutputTarget_Delete,
         PayExplorerConnectSwig.Collection_ReceiptOutputTarget_Count,
-        PayExplorerConnectSwig.Collection_ReceiptOutputTarget_Take);
+        PayExplorerConnectSwig.Collection_ReceiptOutputTarget_Take, null);
     }
   }
 

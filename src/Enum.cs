@@ -637,4 +637,33 @@ namespace PayExplorerConnect
         GENERAL = 4,
         UNKNOWN = 5
     }
+    /// <summary>
+    /// Type of transaction
+    /// </summary>
+    public enum TransactionType
+    {
+        Unspecified = 0,
+        CRDP = 1
+    }
+    /// <summary>
+    /// Type of amount
+    /// </summary>
+    public enum TypeOfAmountCode
+    {
+        Unspecified = 0
+    }
+    /// <summary>
+    /// Unit of measure of a sale item
+    /// </summary>
+    public enum UnitOfMeasureCode
+    {
+        Unspecified = 0
+    }
+    /// <summary>
+    /// Type of transaction totals
+    /// </summary>
+    public enum TransactionTotalsTypeCode
+    {
+        Unspecified = 0
+    }
 }

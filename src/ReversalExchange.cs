@@ -1,5 +1,4 @@
 using System;
-using PayExplorerConnect.Internal;
 
 namespace PayExplorerConnect {
 /// <summary>
