@@ -2671,16 +2671,16 @@ class PayExplorerConnectSwigPINVOKE {
   public static extern IntPtr MessageStatusResult_GetInitiatingPartyIdentification(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
-  public static extern IntPtr MessageStatusResult_GetTransactionResponse(HandleRef jarg1);
+  public static extern int MessageStatusResult_GetTransactionResponse(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
-  public static extern IntPtr MessageStatusResult_GetTransactionResponseReason(HandleRef jarg1);
+  public static extern int MessageStatusResult_GetTransactionResponseReason(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
   public static extern IntPtr MessageStatusResult_GetTransactionAddInformation(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
-  public static extern IntPtr MessageStatusResult_GetProcessStatus(HandleRef jarg1);
+  public static extern int MessageStatusResult_GetProcessStatus(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
   public static extern IntPtr MessageStatusResult_GetBatchStatus(HandleRef jarg1);
@@ -2752,10 +2752,10 @@ class PayExplorerConnectSwigPINVOKE {
   public static extern void MsgDisplayCapabilities_SetAvailableLanguage(HandleRef jarg1, IntPtr jarg2);
 
   [DllImport("PayExplorerConnectSwig")]
-  public static extern IntPtr MsgDisplayCapabilities_GetDestination(HandleRef jarg1);
+  public static extern int MsgDisplayCapabilities_GetDestination(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
-  public static extern IntPtr MsgDisplayCapabilities_GetAvailableFormat(HandleRef jarg1);
+  public static extern int MsgDisplayCapabilities_GetAvailableFormat(HandleRef jarg1);
 
   [DllImport("PayExplorerConnectSwig")]
   public static extern uint MsgDisplayCapabilities_GetLineWidth(HandleRef jarg1);
