@@ -398,9 +398,18 @@ static std::shared_ptr<Pending> run_abort(const Record &param, const Terminal &t
                                           Record &result) {
   std::lock_guard<std::mutex> guard(settings().lock);
   auto found = settings().pending.find(param.text("OrgExchangeIdentification"));
+  bool isAbortService = true;
+  if (service) {
+    // The same id may stand for several services of a terminal: the abort takes its Abort service.
+    const Service *abort = nullptr;
+    for (const Service &candidate : terminal.services)
+      if (candidate.id == service->id && candidate.type == "Abort") abort = &candidate;
+    service = abort;
+    if (!service) isAbortService = false;
+  }
   if (found == settings().pending.end() || found->second->state != Pending::Waiting) {
     fail(result, TNFD, "NEXO_TNFD");
-  } else if (found->second->sn != terminal.sn || (service && service->type != "Abort")) {
+  } else if (found->second->sn != terminal.sn || !isAbortService) {
     fail(result, 0, "PEC_SDK_DISCOVER_SERVICE_NOT_FOUND");
   } else if (service && !found->second->package.empty() && service->package != found->second->package) {
     fail(result, BUSY, "NEXO_BUSY");
