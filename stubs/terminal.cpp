@@ -638,8 +638,10 @@ EXPORT int RetailerSettingManager_StopDiscoverServices() {
 
 EXPORT int RetailerSettingManager_ShowAllServiceNative(void *registration) {
   List services;
-  for (const Terminal &terminal : reachable())
-    for (const Value &service : describe(terminal).list("Services").items) services.items.push_back(service);
+  for (const Terminal &terminal : reachable()) {
+    Record info = describe(terminal);
+    for (const Value &service : info.list("Services").items) services.items.push_back(service);
+  }
   if (registration) held(registration)->deliver(&services);
   return 1;
 }
