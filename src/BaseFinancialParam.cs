@@ -59,7 +59,7 @@ public class BaseFinancialParam : BaseRetailerParam {
         // forgotten. Clearing the flag first keeps a later pass from deleting twice.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          PayExplorerConnectSwigPINVOKE.delete_BaseFinancialParam(swigCPtr);
+          PayExplorerConnectSwigPINVOKE.delete_BaseFinancialParam(rawCPtr);
         }
         // Cleared whether or not memory was owned, so no call can use the pointer after disposal.
         rawCPtr = new HandleRef(null, IntPtr.Zero);
