@@ -51,7 +51,7 @@ public class PreAuthParam : BaseFinancialParam {
           // The flag is cleared before the delete, so a re-entrant or repeated call cannot free
           // the same memory twice.
           swigCMemOwn = false;
-          PayExplorerConnectSwigPINVOKE.delete_PreAuthParam(swigCPtr);
+          PayExplorerConnectSwigPINVOKE.delete_PreAuthParam(rawCPtr);
         }
         // Zeroing the handle marks this level as released for any later Dispose call.
         rawCPtr = new HandleRef(null, global::System.IntPtr.Zero);
@@ -378,7 +378,7 @@ public class PreAuthParam : BaseFinancialParam {
         if (rawCPtr.Handle != global::System.IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            PayExplorerConnectSwigPINVOKE.delete_PreAuthParam_Builder(swigCPtr);
+            PayExplorerConnectSwigPINVOKE.delete_PreAuthParam_Builder(rawCPtr);
           }
           rawCPtr = new HandleRef(null, global::System.IntPtr.Zero);
         }
