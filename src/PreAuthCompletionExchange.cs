@@ -56,9 +56,9 @@ public class PreAuthCompletionExchange : NativeObject, IDisposable {
       // The native result is borrowed, not owned, and the borrow scope limits it to the callback;
       // the handler must not keep it after returning.
       nativeCallback = (pointer) => {
-        using (BorrowScope __appliqBorrowScope = new BorrowScope()) {
-          using (PreAuthCompletionResult args0 = __appliqBorrowScope.SwigBorrow(new PreAuthCompletionResult(pointer, false))) {
-            onResult(args0);
+        using (BorrowScope borrowScope = new BorrowScope()) {
+          using (PreAuthCompletionResult result = borrowScope.SwigBorrow(new PreAuthCompletionResult(pointer, false))) {
+            onResult(result);
             return;
           }
         }
@@ -66,8 +66,8 @@ public class PreAuthCompletionExchange : NativeObject, IDisposable {
     };
     // A null handler still creates a registration, so the exchange can start without reporting a
     // result.
-    using (CallbackRegistration appliqCallbackRegistration1 = CallbackRuntime.Create(nativeCallback)) {
-      return StartNative(appliqCallbackRegistration1);
+    using (CallbackRegistration registration = CallbackRuntime.Create(nativeCallback)) {
+      return StartNative(registration);
     }
   }
 

@@ -68,7 +68,7 @@ public class PreAuthCompletionParamRetailerBuilderBase : NativeObject, IDisposab
     }
   }
 
-  public  PreAuthCompletionParam.Builder CashierIdentification( string value ) { using ( CollectionBuffer v_k__this_buffer = NativeString.Create( value ) ) { PayExplorerConnectSwigPINVOKE.PreAuthCompletionParamRetailerBuilderBase_CashierIdentification(swigCPtr, v_k__this_buffer.Pointer); if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve(); return (PreAuthCompletionParam.Builder)this; } }
+  public  PreAuthCompletionParam.Builder CashierIdentification( string value ) { using ( CollectionBuffer buffer = NativeString.Create( value ) ) { PayExplorerConnectSwigPINVOKE.PreAuthCompletionParamRetailerBuilderBase_CashierIdentification(swigCPtr, buffer.Pointer); if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve(); return (PreAuthCompletionParam.Builder)this; } }
   /// <summary>
   /// Returns the builder for chaining like every other setter.
   /// </summary>

@@ -65,8 +65,8 @@ public class PreAuthExchange : NativeObject, IDisposable {
   /// registration is disposed when this method returns, so the native side must hold its own
   /// reference for results that arrive later.
   /// </summary>
-  public  string StartAsyncExchange( System.Action< PreAuthResult > onResult ) { this.SwigCheckAlive(); System.Action<System.IntPtr>  v_k__onResult_callback = null; if (onResult != null) v_k__onResult_callback = (System.IntPtr pointer) => { using (BorrowScope scope = new BorrowScope()) { using(PreAuthResult v_k__onResult_arg_0 = scope.SwigBorrow(new PreAuthResult(pointer, false))) { onResult.Invoke(v_k__onResult_arg_0); } } }; using ( CallbackRegistration v_k__onResult_registration = CallbackRuntime.Create(v_k__onResult_callback) ) { return StartNative(v_k__onResult_registration); } }
-  public  PreAuthExchange Destination( Destination destination ) { PayExplorerConnectSwigPINVOKE.PreAuthExchange_Destination(swigCPtr, PayExplorerConnect.Destination.getCPtr(destination)); if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve(); return (PreAuthExchange)this; }
+  public  string StartAsyncExchange( System.Action< PreAuthResult > onResult ) { this.SwigCheckAlive(); System.Action<System.IntPtr>  nativeCallback = null; if (onResult != null) nativeCallback = (System.IntPtr pointer) => { using (BorrowScope scope = new BorrowScope()) { using(PreAuthResult result = scope.SwigBorrow(new PreAuthResult(pointer, false))) { onResult.Invoke(result); } } }; using ( CallbackRegistration registration = CallbackRuntime.Create(nativeCallback) ) { return StartNative(registration); } }
+  public  PreAuthExchange Destination( Destination destination ) { PayExplorerConnectSwigPINVOKE.PreAuthExchange_Destination(swigCPtr, PayExplorerConnect.Destination.getCPtr(destination)); if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve(); return this; }
   /// <summary>
   /// Ownership of the returned native string passes to ReadOwned.
   /// </summary>
