@@ -74,8 +74,7 @@ public class MessageStatusExchange : NativeObject, global::System.IDisposable {
     // The registration is disposed once StartNative returns. The value returned is the native
     // string read by StartNative.
     using (CallbackRegistration onResultCallback_ = CallbackRuntime.Create(onResult_)) {
-    string ret = this.StartNative(onResultCallback_);
-    return ret;
+    return this.StartNative(onResultCallback_);
     }
   }
 

@@ -66,8 +66,7 @@ public class ReprintExchange : NativeObject, IDisposable {
     // The registration is disposed when StartNative returns, so any native callback after that
     // point depends on how CallbackRuntime handles lifetime.
     using (CallbackRegistration onResultRegistration = CallbackRuntime.Create(trampoline_onResult)) {
-      string __ret_ = StartNative(onResultRegistration);
-      return __ret_;
+      return StartNative(onResultRegistration);
     }
   }
 
