@@ -66,8 +66,8 @@ public class CardAcquisitionExchange : NativeObject, IDisposable {
         // The result is wrapped without ownership and borrowed for the scope only, so a callback
         // must not keep it beyond its return.
         using (BorrowScope scope = new BorrowScope()) {
-          using (CardAcquisitionResult rawPtr = scope.SwigBorrow(new CardAcquisitionResult(pointer, false))) {
-            onResult(rawPtr);
+          using (CardAcquisitionResult result = scope.SwigBorrow(new CardAcquisitionResult(pointer, false))) {
+            onResult(result);
           }
         }
       };

@@ -88,8 +88,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
       // The native string buffer is freed when the using block ends, right after the call. The
       // native setter must copy the value rather than keep the pointer. A null value is passed to
       // NativeString.Create as it stands.
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgTransactionReference(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgTransactionReference(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -98,8 +98,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgAuthorisationCode(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgAuthorisationCode(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -108,8 +108,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgTransactionDateTime(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgTransactionDateTime(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -118,8 +118,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgPoiIdentification(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgPoiIdentification(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -128,8 +128,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetTransactionReference(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetTransactionReference(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -142,8 +142,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetTotalAmount(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetTotalAmount(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -152,8 +152,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgIssuerReferenceData(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgIssuerReferenceData(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -175,8 +175,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetGratuity(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetGratuity(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -197,8 +197,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgPoiTransactionIdentification(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgPoiTransactionIdentification(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -207,8 +207,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetInvoiceNumber(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetInvoiceNumber(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -217,8 +217,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgAuthorisationIdentification(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetOrgAuthorisationIdentification(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -227,8 +227,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetPostCode(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetPostCode(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -237,8 +237,8 @@ public class PreAuthCompletionParam : BaseFinancialParam {
     SwigCheckWritable();
     {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetAddressLine(swigCPtr, null_value.Pointer); 
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_SetAddressLine(swigCPtr, buffer.Pointer); 
     }
     if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
   }
@@ -404,9 +404,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
       // The native string exists only for this call, so the native builder must copy it before
       // returning.
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgTransactionReference(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgTransactionReference(swigCPtr, buffer.Pointer); 
       }
         // Exceptions are checked after the buffer is freed. If the call throws, the builder still
         // holds whatever fields were set before it.
@@ -416,9 +416,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgAuthorisationCode(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgAuthorisationCode(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgAuthorisationCode(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -426,9 +426,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgTransactionDateTime(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgTransactionDateTime(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgTransactionDateTime(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -436,9 +436,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgPoiIdentification(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgPoiIdentification(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgPoiIdentification(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -446,9 +446,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder TransactionReference(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_TransactionReference(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_TransactionReference(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -456,9 +456,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder TotalAmount(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_TotalAmount(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_TotalAmount(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -466,9 +466,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgIssuerReferenceData(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgIssuerReferenceData(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgIssuerReferenceData(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -485,9 +485,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder Gratuity(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_Gratuity(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_Gratuity(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -507,9 +507,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgPoiTransactionIdentification(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgPoiTransactionIdentification(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgPoiTransactionIdentification(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -517,9 +517,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder InvoiceNumber(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_InvoiceNumber(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_InvoiceNumber(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -527,9 +527,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder OrgAuthorisationIdentification(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgAuthorisationIdentification(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_OrgAuthorisationIdentification(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -537,9 +537,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder PostCode(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_PostCode(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_PostCode(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;
@@ -547,9 +547,9 @@ public class PreAuthCompletionParam : BaseFinancialParam {
 
     public global::PayExplorerConnect.PreAuthCompletionParam.Builder AddressLine(string value) {
 
-      using(global::PayExplorerConnect.CollectionBuffer null_value = global::PayExplorerConnect.NativeString.Create(value))
+      using(global::PayExplorerConnect.CollectionBuffer buffer = global::PayExplorerConnect.NativeString.Create(value))
       {
-      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_AddressLine(swigCPtr, null_value.Pointer); 
+      PayExplorerConnectSwigPINVOKE.PreAuthCompletionParam_Builder_AddressLine(swigCPtr, buffer.Pointer); 
       }
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
       return this;

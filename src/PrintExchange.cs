@@ -61,14 +61,14 @@ public class PrintExchange : NativeObject, IDisposable {
   /// </summary>
   public string StartAsyncExchange(Action<PrintResult> onResult) {
     SwigCheckAlive();
-    Action<IntPtr> r_ = null;
+    Action<IntPtr> onResult_ = null;
     if (onResult != null) {
-      r_ = new Action<IntPtr>(pointer => {
+      onResult_ = new Action<IntPtr>(pointer => {
         using (var scope = new BorrowScope()) {
           // The PrintResult does not own its pointer and is only borrowed for the duration of the
           // callback. It must not be stored or used after onResult returns.
-          using (var p_onResult = scope.SwigBorrow(new PrintResult(pointer, false))) {
-            onResult(p_onResult);
+          using (var result = scope.SwigBorrow(new PrintResult(pointer, false))) {
+            onResult(result);
             return;
           }
         }
@@ -76,8 +76,8 @@ public class PrintExchange : NativeObject, IDisposable {
     }
     // The callback registration is disposed once StartNative returns, so the native side must keep
     // any reference it needs beyond that point.
-    using (var transaction = CallbackRuntime.Create(r_)) {
-      return StartNative(transaction);
+    using (var registration = CallbackRuntime.Create(onResult_)) {
+      return StartNative(registration);
     }
   }
 

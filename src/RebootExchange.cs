@@ -69,9 +69,9 @@ public class RebootExchange : NativeObject, System.IDisposable {
         using (var borrowScope = new global::PayExplorerConnect.BorrowScope()) {
           // The result is wrapped without ownership and borrowed only for the callback's duration.
           // Once the scope ends it is invalidated, so onResult must not keep it.
-          using (var releaseBorrowedPArg0 = borrowScope.SwigBorrow(new RebootResult(pointer, false))) {
+          using (var result = borrowScope.SwigBorrow(new RebootResult(pointer, false))) {
     {
-    onResult(releaseBorrowedPArg0);
+    onResult(result);
     }
           }
         }

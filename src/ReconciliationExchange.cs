@@ -65,9 +65,9 @@ public class ReconciliationExchange : NativeObject, System.IDisposable {
         using (var borrowScope = new global::PayExplorerConnect.BorrowScope()) {
           // Borrowed and non-owning, so the result is invalid once onResult returns. Copy it with
           // the copy constructor if it has to outlive the callback.
-          using (var releaseBorrowedPArg0 = borrowScope.SwigBorrow(new ReconciliationResult(pointer, false))) {
+          using (var result = borrowScope.SwigBorrow(new ReconciliationResult(pointer, false))) {
     {
-    onResult(releaseBorrowedPArg0);
+    onResult(result);
     }
           }
         }

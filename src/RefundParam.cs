@@ -86,9 +86,9 @@ public class RefundParam : BaseFinancialParam {
     SwigCheckWritable();
     // The buffer is disposed when the using block ends, which is after the native call and the
     // error check, so the pointer passed in is only valid for the length of that call.
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetTotalAmount(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetTotalAmount(swigCPtr, buffer.Pointer);
       // The check sits inside the using block, so the buffer is still released when a pending
       // error is thrown.
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
@@ -107,72 +107,72 @@ public class RefundParam : BaseFinancialParam {
 
   public void SetTransactionReference(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetTransactionReference(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetTransactionReference(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgTransactionReference(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgTransactionReference(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgTransactionReference(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgTransactionDateTime(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgTransactionDateTime(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgTransactionDateTime(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgPoiIdentificationId(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgPoiIdentificationId(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgPoiIdentificationId(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgIssuerReferenceData(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgIssuerReferenceData(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgIssuerReferenceData(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgAuthorisationCode(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgAuthorisationCode(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgAuthorisationCode(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetOrgPoiTransactionIdentification(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgPoiTransactionIdentification(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetOrgPoiTransactionIdentification(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetGratuity(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetGratuity(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetGratuity(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -183,9 +183,9 @@ public class RefundParam : BaseFinancialParam {
   /// </summary>
   public void SetSaleItems(System.Collections.Generic.IEnumerable<RetailerSaleItem> values) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = RetailerSaleItemCollection.Create(values))
+    using (CollectionBuffer buffer = RetailerSaleItemCollection.Create(values))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetSaleItems(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetSaleItems(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -198,54 +198,54 @@ public class RefundParam : BaseFinancialParam {
 
   public void SetMaskedPAN(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetMaskedPAN(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetMaskedPAN(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetPan(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetPan(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetPan(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetExpiryDate(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetExpiryDate(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetExpiryDate(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetPostCode(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetPostCode(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetPostCode(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetAddressLine(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetAddressLine(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetAddressLine(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
   public void SetCvv2(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetCvv2(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetCvv2(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -267,9 +267,9 @@ public class RefundParam : BaseFinancialParam {
 
   public void SetInvoiceNumber(string value) {
     SwigCheckWritable();
-    using (CollectionBuffer case_value_ = NativeString.Create(value))
+    using (CollectionBuffer buffer = NativeString.Create(value))
     {
-      PayExplorerConnectSwigPINVOKE.RefundParam_SetInvoiceNumber(swigCPtr, case_value_.Pointer);
+      PayExplorerConnectSwigPINVOKE.RefundParam_SetInvoiceNumber(swigCPtr, buffer.Pointer);
       if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
     }
   }
@@ -477,9 +477,9 @@ public class RefundParam : BaseFinancialParam {
     /// builder.
     /// </summary>
     public RefundParam.Builder TotalAmount(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_TotalAmount(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_TotalAmount(swigCPtr, buffer.Pointer);
         // An error thrown here breaks off the chain before this is returned. Values set by earlier
         // calls stay in the builder.
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
@@ -494,72 +494,72 @@ public class RefundParam : BaseFinancialParam {
     }
 
     public RefundParam.Builder TransactionReference(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_TransactionReference(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_TransactionReference(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgTransactionReference(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgTransactionReference(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgTransactionReference(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgTransactionDateTime(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgTransactionDateTime(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgTransactionDateTime(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgPoiIdentificationId(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgPoiIdentificationId(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgPoiIdentificationId(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgIssuerReferenceData(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgIssuerReferenceData(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgIssuerReferenceData(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgAuthorisationCode(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgAuthorisationCode(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgAuthorisationCode(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder OrgPoiTransactionIdentification(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgPoiTransactionIdentification(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_OrgPoiTransactionIdentification(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder Gratuity(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Gratuity(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Gratuity(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
@@ -570,9 +570,9 @@ public class RefundParam : BaseFinancialParam {
     /// does not show whether it appends or replaces.
     /// </summary>
     public RefundParam.Builder AddSaleItem(System.Collections.Generic.IEnumerable<RetailerSaleItem> values) {
-      using (CollectionBuffer case_value_ = RetailerSaleItemCollection.Create(values))
+      using (CollectionBuffer buffer = RetailerSaleItemCollection.Create(values))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_AddSaleItem(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_AddSaleItem(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
@@ -585,54 +585,54 @@ public class RefundParam : BaseFinancialParam {
     }
 
     public RefundParam.Builder MaskedPAN(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_MaskedPAN(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_MaskedPAN(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder Pan(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Pan(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Pan(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder ExpiryDate(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_ExpiryDate(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_ExpiryDate(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder PostCode(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_PostCode(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_PostCode(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder AddressLine(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_AddressLine(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_AddressLine(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
     }
 
     public RefundParam.Builder Cvv2(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Cvv2(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_Cvv2(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }
@@ -655,9 +655,9 @@ public class RefundParam : BaseFinancialParam {
     }
 
     public RefundParam.Builder InvoiceNumber(string value) {
-      using (CollectionBuffer case_value_ = NativeString.Create(value))
+      using (CollectionBuffer buffer = NativeString.Create(value))
       {
-        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_InvoiceNumber(swigCPtr, case_value_.Pointer);
+        PayExplorerConnectSwigPINVOKE.RefundParam_Builder_InvoiceNumber(swigCPtr, buffer.Pointer);
         if (PayExplorerConnectSwigPINVOKE.SWIGPendingException.Pending) throw PayExplorerConnectSwigPINVOKE.SWIGPendingException.Retrieve();
         return this;
       }

@@ -66,8 +66,8 @@ public class ReversalExchange : NativeObject, IDisposable {
     if (onResult != null) nativeCallback = (pointer) => { using (BorrowScope __pinvoke_scope = new BorrowScope()) {
       // The result wraps a borrowed native pointer without ownership and is disposed when the
       // callback returns, so it must not be stored.
-      using (ReversalResult borrowed_pointer_pointer = __pinvoke_scope.SwigBorrow(new ReversalResult(pointer, false))) {
-        onResult.Invoke(borrowed_pointer_pointer);
+      using (ReversalResult result = __pinvoke_scope.SwigBorrow(new ReversalResult(pointer, false))) {
+        onResult.Invoke(result);
       }
     } };
     using (CallbackRegistration registration = CallbackRuntime.Create(nativeCallback)) {
